@@ -31,6 +31,48 @@ namespace NaviViewer
         public double Altitude;
     }
 
+    // GGA and RMC: position as ddmm.mmmm divided by 100; 999.0 until a sentence sets it.
+    public class GPGGAData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class GPRMCData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class GNGGAData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class GNRMCData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class GLGGAData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class GLRMCData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class BDGGAData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+    public class BDRMCData
+    {
+        public double Latitude = 999.0;
+        public double Longitude = 999.0;
+    }
+
     // GSA
     public struct BDGSAData
     {
