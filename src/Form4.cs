@@ -35,6 +35,7 @@ namespace NaviViewer
             this.picSats.Image = new Bitmap(this.picSats.Width, picSats.Height);
             Pen pen=new Pen(Color.White, 1F);
             Draw(pen);
+            timer1.Start();
         }
         
         public void ClearImage()
@@ -218,12 +219,12 @@ namespace NaviViewer
                 if (latTmp != 0.0 && lonTmp != 0.0)
                 {
                     // Index 0 always holds the reference point, so the list grows to points + 2
-                    // entries before trimming starts. Once full, each tick shifts entries left and
-                    // drops the last one, so no new reading is added while full and index 0 is
-                    // overwritten by index 1.
+                    // entries before trimming starts. Once full, each tick shifts the entries after
+                    // index 0 left and drops the last one, so no new reading is added while full
+                    // and index 0 keeps the reference.
                     if (DataArray.Count > points)
                     {
-                        for (int t = 0; t < DataArray.Count - 1; t++)
+                        for (int t = 1; t < DataArray.Count - 1; t++)
                         {
                             DataArray[t] = DataArray[t + 1];
                         }
@@ -616,6 +617,17 @@ namespace NaviViewer
                     refMode = viewkey.GetValue("Mode").ToString();
                 }
             }
+            viewkey.Close();
+        }
+
+        public void SaveRegistry()
+        {
+            Microsoft.Win32.RegistryKey viewkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\NaviViewerSf\View");
+            viewkey.SetValue("Latitude", latitude.ToString());
+            viewkey.SetValue("Longitude", longitude.ToString());
+            viewkey.SetValue("Radius", scale.ToString());
+            viewkey.SetValue("Points", points.ToString());
+            viewkey.SetValue("Mode", refMode);
             viewkey.Close();
         }
         #endregion
