@@ -1,0 +1,66 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NaviViewer.Tests
+{
+    public class DeviationTests
+    {
+        // A reading 25.50005, 121.5 (25° 30.003') is 5.57 m north of the reference 25.5, 121.5;
+        // at scale 10 its dot is 225 * 0.557 = 125 px above the centre (204, 267).
+        internal static Form4 ViewWithReadingNorthOfUser()
+        {
+            var terminal = new frmTerminal();
+            terminal.GPGGA.Latitude = 25.30003;
+            terminal.GPGGA.Longitude = 121.30;
+            var view = new Form4(terminal);
+            view.refMode = "User";
+            view.latitude = 25.5;
+            view.longitude = 121.5;
+            view.scale = 10;
+            view.points = 100;
+            return view;
+        }
+
+        static bool DotNorthOfCentre(Form4 view)
+        {
+            var image = (Bitmap)Find.Control<PictureBox>(view, "picSats").Image;
+            return image.GetPixel(204, 142).ToArgb() == Color.Lime.ToArgb();
+        }
+
+        [Fact]
+        public void ReadingIsCountedAndPlottedByDistanceAndBearing()
+        {
+            var view = ViewWithReadingNorthOfUser();
+
+            var records = ((ToolStrip)view.Controls["toolStrip1"]).Items[1];
+
+            // The view's own timer takes the readings once it is shown.
+            view.Show();
+            var until = DateTime.Now.AddSeconds(5);
+            while (records.Text == "0 record(s)" && DateTime.Now < until)
+            {
+                Application.DoEvents();
+            }
+
+            Assert.NotEqual("0 record(s)", records.Text);
+            Assert.True(DotNorthOfCentre(view));
+            view.Close();
+        }
+
+        [Fact]
+        public void FullListKeepsTheUsersReference()
+        {
+            var view = ViewWithReadingNorthOfUser();
+            view.points = 3;
+
+            for (int i = 0; i < 6; i++)
+            {
+                view.DisplaySatellites();
+            }
+
+            Assert.True(DotNorthOfCentre(view));
+        }
+    }
+}
