@@ -41,6 +41,8 @@ namespace NaviViewer
         public void ClearImage()
         {
             DataArray.Clear();
+            Acculat = 0;
+            Acculon = 0;
         }
 
         private void Form4_FormClosed(object sender, FormClosedEventArgs e)
@@ -218,34 +220,34 @@ namespace NaviViewer
                 // existing points are still redrawn below.
                 if (latTmp != 0.0 && lonTmp != 0.0)
                 {
-                    // Index 0 always holds the reference point, so the list grows to points + 2
-                    // entries before trimming starts. Once full, each tick shifts the entries after
-                    // index 0 left and drops the last one, so no new reading is added while full
-                    // and index 0 keeps the reference.
+                    // Index 0 always holds the reference point, so the list holds up to points + 1
+                    // entries. Once full, each tick shifts the entries after index 0 left and drops
+                    // the last one, so the oldest reading leaves the list and the Median sums,
+                    // index 0 keeps the reference, and the new reading is still added below.
                     if (DataArray.Count > points)
                     {
+                        Acculat -= DataArray[1][0];
+                        Acculon -= DataArray[1][1];
                         for (int t = 1; t < DataArray.Count - 1; t++)
                         {
                             DataArray[t] = DataArray[t + 1];
                         }
                         DataArray.RemoveAt(DataArray.Count - 1);
                     }
-                    else
                     {
                         if (refMode == "User")
                         {
-                            // The first reading seeds two copies of the reference: index 0 is the
-                            // reference and index 1 is a real sample slot, so the next block then
-                            // also adds the current reading.
+                            // The first reading seeds the reference in index 0 and the reading in
+                            // index 1.
                             if (DataArray.Count == 0)
                             {
                                 centerLat = latitude;
                                 centerLon = longitude;
 
                                 DataArray.Add(new Double[] { latitude, longitude });
-                                DataArray.Add(new Double[] { latitude, longitude });
+                                DataArray.Add(new Double[] { latTmp, lonTmp });
                             }
-                            if (DataArray.Count != 0)
+                            else if (DataArray.Count != 0)
                             {
                                 centerLat = latitude;
                                 centerLon = longitude;
@@ -305,8 +307,8 @@ namespace NaviViewer
                             }
                             else if (DataArray.Count != 0)
                             {
-                                // The divisor is the list count including index 0, so the mean is
-                                // taken over one more slot than real readings added so far.
+                                // The divisor is the list count including index 0, which equals the
+                                // readings in the sums, as this one is added to the list below.
                                 centerLat = Acculat / DataArray.Count;
                                 centerLon = Acculon / DataArray.Count;
                                 DataArray[0] = new Double[] { centerLat, centerLon };
@@ -332,9 +334,14 @@ namespace NaviViewer
                             {
                                 DataArray.Add(new Double[] { latTmp, lonTmp });
 
-                                // The scan includes index 0, the previous centre, which always
-                                // lies inside the old range and so does not widen it.
-                                for (int i = 0; i < DataArray.Count; i++)
+                                // The bounds restart from the first stored reading, so readings
+                                // that have left the list and the previous centre in index 0 do
+                                // not widen them.
+                                latMax = DataArray[1][0];
+                                latMin = DataArray[1][0];
+                                lonMax = DataArray[1][1];
+                                lonMin = DataArray[1][1];
+                                for (int i = 1; i < DataArray.Count; i++)
                                 {
                                     // Using else if means one value cannot raise the maximum and
                                     // lower the minimum at once; this only matters when max and
@@ -380,13 +387,15 @@ namespace NaviViewer
                         Double angle = ComputeAzimuthAngle(DataArray[i][0], DataArray[i][1], DataArray[0][0], DataArray[0][1]);
                         // Horizontal and vertical pixel factors differ (194 and 225), and scale
                         // divides both, so a larger scale setting packs points closer to the
-                        // centre. With scale 1, a sample 1 m away at bearing 0 lands 194 px right
-                        // of centre.
-                        gSat.FillEllipse(new SolidBrush(Color.Lime), 204 + (float)(194 * distance * (Math.Cos(angle * Math.PI / 180.0))) / scale - 2, 267 + (float)(225 * distance * (Math.Sin(angle * Math.PI / 180.0))) / scale - 2, 4, 4);
+                        // centre. The bearing points from the sample towards the reference, so
+                        // the x offset is subtracted to put an eastern sample right of centre,
+                        // while y, which grows downwards, puts a northern one above it. With scale
+                        // 1, a sample 1 m east lands 194 px right of centre.
+                        gSat.FillEllipse(Brushes.Lime, 204 - (float)(194 * distance * (Math.Cos(angle * Math.PI / 180.0))) / scale - 2, 267 + (float)(225 * distance * (Math.Sin(angle * Math.PI / 180.0))) / scale - 2, 4, 4);
                     }
                     else
                     {
-                        gSat.FillEllipse(new SolidBrush(Color.Red), 204 - 3, 267 - 3, 6, 6);
+                        gSat.FillEllipse(Brushes.Red, 204 - 3, 267 - 3, 6, 6);
                     }
                 }
                 picSats.Refresh();
@@ -494,11 +503,11 @@ namespace NaviViewer
                     {
                         Double distance = DistanceOfTwoPoints(DataArray[i][0], DataArray[i][1], DataArray[0][0], DataArray[0][1]);
                         Double angle = ComputeAzimuthAngle(DataArray[i][0], DataArray[i][1], DataArray[0][0], DataArray[0][1]);
-                        gSat.FillEllipse(new SolidBrush(Color.Lime), 204 + (float)(194 * distance * (Math.Cos(angle * Math.PI / 180.0))) / scale - 2, 267 + (float)(225 * distance * (Math.Sin(angle * Math.PI / 180.0))) / scale - 2, 4, 4);
+                        gSat.FillEllipse(Brushes.Lime, 204 - (float)(194 * distance * (Math.Cos(angle * Math.PI / 180.0))) / scale - 2, 267 + (float)(225 * distance * (Math.Sin(angle * Math.PI / 180.0))) / scale - 2, 4, 4);
                     }
                     else
                     {
-                        gSat.FillEllipse(new SolidBrush(Color.Red), 204 - 3, 267 - 3, 6, 6);
+                        gSat.FillEllipse(Brushes.Red, 204 - 3, 267 - 3, 6, 6);
                     }
                 }
                 picSats.Refresh();

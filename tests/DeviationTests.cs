@@ -25,8 +25,21 @@ namespace NaviViewer.Tests
 
         static bool DotNorthOfCentre(Form4 view)
         {
+            return LimeAt(view, 204, 142);
+        }
+
+        static bool LimeAt(Form4 view, int x, int y)
+        {
             var image = (Bitmap)Find.Control<PictureBox>(view, "picSats").Image;
-            return image.GetPixel(204, 142).ToArgb() == Color.Lime.ToArgb();
+            return image.GetPixel(x, y).ToArgb() == Color.Lime.ToArgb();
+        }
+
+        // 25.5, 121.50005 (121° 30.003') is 5.02 m east of the reference: 194 * 0.502 = 97 px
+        // right of the centre at scale 10.
+        static void ReadingEastOfUser(Form4 view)
+        {
+            view.form1.GPGGA.Latitude = 25.30;
+            view.form1.GPGGA.Longitude = 121.30003;
         }
 
         [Fact]
@@ -50,17 +63,50 @@ namespace NaviViewer.Tests
         }
 
         [Fact]
-        public void FullListKeepsTheUsersReference()
+        public void FullListKeepsTheUsersReferenceAndTakesEachNewReading()
         {
             var view = ViewWithReadingNorthOfUser();
             view.points = 3;
 
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < 5; i++)
             {
                 view.DisplaySatellites();
             }
-
             Assert.True(DotNorthOfCentre(view));
+
+            ReadingEastOfUser(view);
+            view.DisplaySatellites();
+            Assert.True(LimeAt(view, 301, 267));
+        }
+
+        [Fact]
+        public void MedianAndCenterFollowTheReadingsInTheList()
+        {
+            foreach (var mode in new[] { "Median", "Center" })
+            {
+                var view = ViewWithReadingNorthOfUser();
+                view.refMode = mode;
+                view.points = 3;
+                for (int i = 0; i < 4; i++)
+                {
+                    view.DisplaySatellites();
+                }
+
+                // Once the northern readings have left the list, the centre is the eastern one.
+                ReadingEastOfUser(view);
+                for (int i = 0; i < 3; i++)
+                {
+                    view.DisplaySatellites();
+                }
+                Assert.True(LimeAt(view, 204, 267), mode);
+
+                view.ClearImage();
+                view.form1.GPGGA.Latitude = 25.30003;
+                view.form1.GPGGA.Longitude = 121.30;
+                view.DisplaySatellites();
+                view.DisplaySatellites();
+                Assert.True(LimeAt(view, 204, 267), mode + " after Clear");
+            }
         }
     }
 }

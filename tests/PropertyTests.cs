@@ -44,7 +44,7 @@ namespace NaviViewer.Tests
             Find.Control<Button>(dialog, "btnClear").PerformClick();
             view.DisplaySatellites();
 
-            Assert.Equal("2 record(s)", ((ToolStrip)view.Controls["toolStrip1"]).Items[1].Text);
+            Assert.Equal("1 record(s)", ((ToolStrip)view.Controls["toolStrip1"]).Items[1].Text);
         }
     }
 }
