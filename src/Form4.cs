@@ -57,8 +57,6 @@ namespace NaviViewer
         {
             gSat = Graphics.FromImage(picSats.Image);
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-            int picX = picSats.Width / 2;
-            int picY = picSats.Height / 2;
             // The radius tracks the smaller side of the picture minus a 40 px margin, capped at
             // 183 px.
             Double R = (Math.Min(picSats.Height, picSats.Width) - 40)/2;
@@ -79,9 +77,9 @@ namespace NaviViewer
             // Cos of 90°, 60° and 0° gives rings at 0, R/2 and R; the zero ring draws as a point.
             foreach (Double item in ang)
             {
-                Double tmpX = (Double)Math.Cos(item) * R;
-                // Rings are centred on the fixed point (204, 267), not on picX/picY, so the plot
-                // keeps that centre whatever the picture size.
+                Double tmpX = Math.Cos(item) * R;
+                // Rings are centred on the fixed point (204, 267), not on the picture's centre, so
+                // the plot keeps that centre whatever the picture size.
                 gSat.DrawEllipse(pen, (int)(204 - tmpX), (int)(267 - tmpX), (int)(2 * tmpX), (int)(2 * tmpX));
             }
 
@@ -104,10 +102,7 @@ namespace NaviViewer
 
         public void DisplaySatellites()
         {
-            ///遮蓋上次圖案
-            StringFormat ss = new StringFormat();
-            ss.Alignment = StringAlignment.Center;
-            ss.LineAlignment = StringAlignment.Center;
+            //遮蓋上次圖案
             gSat = Graphics.FromImage(picSats.Image);
             // Clearing the whole bitmap before redrawing the grid removes the previous frame's
             // points.
@@ -115,8 +110,6 @@ namespace NaviViewer
             Pen _pen=new Pen(Color.White, 1F);
             Draw(_pen);
             //---------------------------------
-            int picX = picSats.Width / 2;
-            int picY = picSats.Height / 2;
             try
             {
                 
@@ -484,16 +477,11 @@ namespace NaviViewer
             }
 
             //遮蓋上次圖案
-            StringFormat s = new StringFormat();
-            s.Alignment = StringAlignment.Center;
-            s.LineAlignment = StringAlignment.Center;
             gSat = Graphics.FromImage(picSats.Image);
             gSat.Clear(Color.Transparent);
             Pen _pen = new Pen(Color.White, 1F);
             Draw(_pen);
             //---------------------------------
-            int picX = picSats.Width / 2;
-            int picY = picSats.Height / 2;
             try
             {
 
