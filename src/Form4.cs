@@ -227,142 +227,140 @@ namespace NaviViewer
                         }
                         DataArray.RemoveAt(DataArray.Count - 1);
                     }
+                    if (refMode == "User")
                     {
-                        if (refMode == "User")
+                        // The first reading seeds the reference in index 0 and the reading in
+                        // index 1.
+                        if (DataArray.Count == 0)
                         {
-                            // The first reading seeds the reference in index 0 and the reading in
-                            // index 1.
-                            if (DataArray.Count == 0)
-                            {
-                                centerLat = latitude;
-                                centerLon = longitude;
+                            centerLat = latitude;
+                            centerLon = longitude;
 
-                                DataArray.Add(new Double[] { latitude, longitude });
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-                            }
-                            else if (DataArray.Count != 0)
-                            {
-                                centerLat = latitude;
-                                centerLon = longitude;
-
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-
-                            }
+                            DataArray.Add(new Double[] { latitude, longitude });
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
                         }
-                        else if (refMode == "Current")
+                        else if (DataArray.Count != 0)
                         {
-                            if (DataArray.Count == 0)
-                            {
-                                centerLat = latTmp;
-                                centerLon = lonTmp;
-                                DataArray.Add(new Double[] { centerLat, centerLon });
-                                DataArray.Add(new Double[] { centerLat, centerLon });
-                            }
-                            else if (DataArray.Count != 0)
-                            {
-                                centerLat = latTmp;
-                                centerLon = lonTmp;
-                                // Index 0 follows the newest reading, so that reading is drawn at
-                                // the centre and older ones around it.
-                                DataArray[0] = new Double[] { centerLat, centerLon };
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-                            }
-                        }
-                        else if (refMode == "Get last point")
-                        {
-                            if (DataArray.Count == 0)
-                            {
-                                centerLat = latitude;
-                                centerLon = longitude;
-                                DataArray.Add(new Double[] { latitude, longitude });
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-                            }
-                            else if (DataArray.Count != 0)
-                            {
-                                centerLat = latitude;
-                                centerLon = longitude;
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-                            }
-                        }
-                        //Median
-                        else if (refMode == "Median")
-                        {
-                            // The sums are taken before the count check, so the first reading is
-                            // counted once in the sum while the list already holds two entries.
-                            Acculat += latTmp;
-                            Acculon += lonTmp;
-                            if (DataArray.Count == 0)
-                            {
-                                centerLat = latTmp;
-                                centerLon = lonTmp;
-                                DataArray.Add(new Double[] { centerLat, centerLon });
-                                DataArray.Add(new Double[] { centerLat, centerLon });
-                            }
-                            else if (DataArray.Count != 0)
-                            {
-                                // The divisor is the list count including index 0, which equals the
-                                // readings in the sums, as this one is added to the list below.
-                                centerLat = Acculat / DataArray.Count;
-                                centerLon = Acculon / DataArray.Count;
-                                DataArray[0] = new Double[] { centerLat, centerLon };
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-                            }
-                        }
-                        else if (refMode == "Center")
-                        {
-                            if (DataArray.Count == 0)
-                            {
-                                centerLat = latTmp;
-                                centerLon = lonTmp;
+                            centerLat = latitude;
+                            centerLon = longitude;
 
-                                latMax = latTmp;
-                                latMin = latTmp;
-                                lonMax = lonTmp;
-                                lonMin = lonTmp;
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
 
-                                DataArray.Add(new Double[] { centerLat, centerLon });
-                                DataArray.Add(new Double[] { centerLat, centerLon });
-                            }
-                            else if (DataArray.Count != 0)
+                        }
+                    }
+                    else if (refMode == "Current")
+                    {
+                        if (DataArray.Count == 0)
+                        {
+                            centerLat = latTmp;
+                            centerLon = lonTmp;
+                            DataArray.Add(new Double[] { centerLat, centerLon });
+                            DataArray.Add(new Double[] { centerLat, centerLon });
+                        }
+                        else if (DataArray.Count != 0)
+                        {
+                            centerLat = latTmp;
+                            centerLon = lonTmp;
+                            // Index 0 follows the newest reading, so that reading is drawn at
+                            // the centre and older ones around it.
+                            DataArray[0] = new Double[] { centerLat, centerLon };
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
+                        }
+                    }
+                    else if (refMode == "Get last point")
+                    {
+                        if (DataArray.Count == 0)
+                        {
+                            centerLat = latitude;
+                            centerLon = longitude;
+                            DataArray.Add(new Double[] { latitude, longitude });
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
+                        }
+                        else if (DataArray.Count != 0)
+                        {
+                            centerLat = latitude;
+                            centerLon = longitude;
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
+                        }
+                    }
+                    //Median
+                    else if (refMode == "Median")
+                    {
+                        // The sums are taken before the count check, so the first reading is
+                        // counted once in the sum while the list already holds two entries.
+                        Acculat += latTmp;
+                        Acculon += lonTmp;
+                        if (DataArray.Count == 0)
+                        {
+                            centerLat = latTmp;
+                            centerLon = lonTmp;
+                            DataArray.Add(new Double[] { centerLat, centerLon });
+                            DataArray.Add(new Double[] { centerLat, centerLon });
+                        }
+                        else if (DataArray.Count != 0)
+                        {
+                            // The divisor is the list count including index 0, which equals the
+                            // readings in the sums, as this one is added to the list below.
+                            centerLat = Acculat / DataArray.Count;
+                            centerLon = Acculon / DataArray.Count;
+                            DataArray[0] = new Double[] { centerLat, centerLon };
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
+                        }
+                    }
+                    else if (refMode == "Center")
+                    {
+                        if (DataArray.Count == 0)
+                        {
+                            centerLat = latTmp;
+                            centerLon = lonTmp;
+
+                            latMax = latTmp;
+                            latMin = latTmp;
+                            lonMax = lonTmp;
+                            lonMin = lonTmp;
+
+                            DataArray.Add(new Double[] { centerLat, centerLon });
+                            DataArray.Add(new Double[] { centerLat, centerLon });
+                        }
+                        else if (DataArray.Count != 0)
+                        {
+                            DataArray.Add(new Double[] { latTmp, lonTmp });
+
+                            // The bounds restart from the first stored reading, so readings
+                            // that have left the list and the previous centre in index 0 do
+                            // not widen them.
+                            latMax = DataArray[1][0];
+                            latMin = DataArray[1][0];
+                            lonMax = DataArray[1][1];
+                            lonMin = DataArray[1][1];
+                            for (int i = 1; i < DataArray.Count; i++)
                             {
-                                DataArray.Add(new Double[] { latTmp, lonTmp });
-
-                                // The bounds restart from the first stored reading, so readings
-                                // that have left the list and the previous centre in index 0 do
-                                // not widen them.
-                                latMax = DataArray[1][0];
-                                latMin = DataArray[1][0];
-                                lonMax = DataArray[1][1];
-                                lonMin = DataArray[1][1];
-                                for (int i = 1; i < DataArray.Count; i++)
+                                // Using else if means one value cannot raise the maximum and
+                                // lower the minimum at once; this only matters when max and
+                                // min start equal.
+                                if (DataArray[i][0] > latMax)
                                 {
-                                    // Using else if means one value cannot raise the maximum and
-                                    // lower the minimum at once; this only matters when max and
-                                    // min start equal.
-                                    if (DataArray[i][0] > latMax)
-                                    {
-                                        latMax = DataArray[i][0];
-                                    }
-                                    else if (DataArray[i][0] < latMin)
-                                    {
-                                        latMin = DataArray[i][0];
-                                    }
-
-                                    if (DataArray[i][1] > lonMax)
-                                    {
-                                        lonMax = DataArray[i][1];
-                                    }
-                                    else if (DataArray[i][1] < lonMin)
-                                    {
-                                        lonMin = DataArray[i][1];
-                                    }
+                                    latMax = DataArray[i][0];
+                                }
+                                else if (DataArray[i][0] < latMin)
+                                {
+                                    latMin = DataArray[i][0];
                                 }
 
-                                centerLat = (latMax + latMin) / 2;
-                                centerLon = (lonMax + lonMin) / 2;
-
-                                DataArray[0] = new Double[] { centerLat, centerLon };
+                                if (DataArray[i][1] > lonMax)
+                                {
+                                    lonMax = DataArray[i][1];
+                                }
+                                else if (DataArray[i][1] < lonMin)
+                                {
+                                    lonMin = DataArray[i][1];
+                                }
                             }
+
+                            centerLat = (latMax + latMin) / 2;
+                            centerLon = (lonMax + lonMin) / 2;
+
+                            DataArray[0] = new Double[] { centerLat, centerLon };
                         }
                     }
                     // Index 0 is the reference, so it is left out of the record count.
