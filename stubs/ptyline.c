@@ -1,7 +1,7 @@
 /*
  * GPS receiver stand-in, part 2 of 2: an LD_PRELOAD library for Mono's SerialPort on a Linux
- * pseudo-terminal. A pty has no modem-control lines, so on a pty the ioctls TIOCMGET, TIOCMSET, TIOCMBIS
- * and TIOCMBIC fail there and SerialPort.Open gives up. This lets those four succeed, with no
+ * pseudo-terminal. A pty has no modem-control lines, so the ioctls TIOCMGET, TIOCMSET, TIOCMBIS
+ * and TIOCMBIC fail on it and SerialPort.Open gives up. This lets those four succeed, with no
  * lines set for TIOCMGET; every other call goes to the real ioctl. Not needed on a real port.
  * stubs/gps-receiver builds it: gcc -shared -fPIC -o stubs/ptyline.so stubs/ptyline.c -ldl
  */
